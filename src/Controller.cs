@@ -46,9 +46,6 @@ namespace PP22_Pad {
       [CLSCompliant(false)]
       public ReadOnlyCollection<IProfileView> Views(string skinID) {
          List<IProfileView> list = new List<IProfileView>();
-         // The wrapper reads through to list, so views added below still appear in the returned
-         // collection.
-         ReadOnlyCollection<IProfileView> views = new ReadOnlyCollection<IProfileView>(list);
          string resource;
          // Select the view which should be dislayed
          if (skinID == string.Empty || skinID == null) {           
@@ -79,7 +76,7 @@ namespace PP22_Pad {
         if (view != null) {
             list.Add(view);
         }
-        return views;
+        return new ReadOnlyCollection<IProfileView>(list);
       }
      
       /// <summary>
